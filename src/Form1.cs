@@ -78,8 +78,10 @@ namespace WindowsApplication1
                 bmp.Dispose();
                 return;
             }
-            float left = this.PictureBox1.Width / 2f - (this.nn + 0.5f) * this.Mag;
-            float top = this.PictureBox1.Height / 2f - (this.nn + 0.5f) * this.Mag;
+            float cx = this.PictureBox1.Width / 2f;
+            float cy = this.PictureBox1.Height / 2f;
+            float left = cx - (this.nn + 0.5f) * this.Mag;
+            float top = cy - (this.nn + 0.5f) * this.Mag;
             global::System.Drawing.Bitmap view = new global::System.Drawing.Bitmap(this.PictureBox1.Width, this.PictureBox1.Height);
             using (global::System.Drawing.Graphics g = global::System.Drawing.Graphics.FromImage(view))
             {
@@ -89,8 +91,6 @@ namespace WindowsApplication1
                 if (!this.RadioButton3.Checked)
                 {
                     global::System.Drawing.Pen pen = this.RadioButton1.Checked ? global::System.Drawing.Pens.White : global::System.Drawing.Pens.Black;
-                    float cx = this.PictureBox1.Width / 2f;
-                    float cy = this.PictureBox1.Height / 2f;
                     g.DrawLine(pen, cx - this.Mag, cy - this.Mag, cx + this.Mag, cy + this.Mag);
                     g.DrawLine(pen, cx - this.Mag, cy + this.Mag, cx + this.Mag, cy - this.Mag);
                 }
