@@ -1,8 +1,5 @@
-using Microsoft.VisualBasic.ApplicationServices;
 using System;
 using System.Configuration;
-using System.Runtime.CompilerServices;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace WindowsApplication1.My
 {
@@ -12,7 +9,7 @@ namespace WindowsApplication1.My
     {
         private static bool addedHandler = false;
         private static MySettings defaultInstance = (MySettings)SettingsBase.Synchronized(new MySettings());
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
         public MySettings() { }
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31,22 +28,13 @@ namespace WindowsApplication1.My
             {
                 if (!addedHandler)
                 {
-                    object l = addedHandlerLockObject;
-                    ObjectFlowControl.CheckForSyncLockOnValueType(l);
-                    bool flag = false;
-                    try
+                    lock (addedHandlerLockObject)
                     {
-                        System.Threading.Monitor.Enter(l, ref flag);
                         if (!addedHandler)
                         {
                             My.MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        if (flag)
-                            System.Threading.Monitor.Exit(l);
                     }
                 }
                 return defaultInstance;
