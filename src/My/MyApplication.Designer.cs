@@ -26,11 +26,7 @@ namespace WindowsApplication1.My
         [global::System.STAThread()]
         static internal void Main(string[] Args)
         {
-            try
-            {
-                global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
-            }
-            finally { }
+            global::System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(global::Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase.UseCompatibleTextRendering);
             global::WindowsApplication1.My.MyProject.Application.Run(Args);
         }
     }
