@@ -1,5 +1,3 @@
-using Microsoft.VisualBasic.CompilerServices;
-
 namespace WindowsApplication1
 {
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
